@@ -27,7 +27,7 @@ namespace NinjaTrader.Custom
 		public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
 		{
 			foreach (object item in Enum.GetValues(EnumType))
-				if (value is string && (string)value == resources.GetString(EnumType.Name + item))
+				if (value is string text && text == resources.GetString(EnumType.Name + item))
 					return item;
 			return base.ConvertFrom(context, culture, value);
 		}
